@@ -1,0 +1,11 @@
+namespace Torritix.Jalrifen.Agent.Plugin.Common.DCF6Interim
+{
+    public enum VMType
+    {
+        None,
+        HyperV,
+        VMWare,
+        VBox,
+        Other
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Torritix.Jalrifen.Agent.Plugin.Common.DDV
+{
+    [Flags]
+    public enum SanitizationTargets
+    {
+        MacAddress = 1,
+        Hostname = 2
+    }
+}

@@ -1,0 +1,4 @@
+namespace Torritix.Jalrifen.Agent.Plugin.Common.Interfaces
+{
+    public delegate bool PluginEnabledConstraint();
+}

@@ -1,0 +1,9 @@
+namespace Torritix.Jalrifen.Agent.Plugin.Common.Interfaces
+{
+    public interface ICrashDumpAnalysis
+    {
+        bool Analyze(string filePath);
+
+        bool UploadData();
+    }
+}

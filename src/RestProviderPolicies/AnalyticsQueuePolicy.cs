@@ -1,0 +1,107 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderPolicies
+{
+	/// <summary>
+	/// AnalyticsQueuePolicy is a class designed to handle the message queue specifically for service telemetry uploads, with a default queue size of 10.
+	/// The AnalyticsQueuePolicy is designed to allow for source telemetry uploads to be handled separately,
+	/// in a queue isolated from other Rest Manager requests that may also be time-sensitive.
+	/// </summary>
+	public class AnalyticsQueuePolicy : IRestProviderQueuePolicy
+	{
+		#region Constants
+		private const Boolean RetryDefault = true;
+		private const int QueueSizeDefault = 10;
+		public const string AlertsApiDefault = "telemetry-upload/DDVData/alerts";
+		public const string SummariesApiDefault = "telemetry-upload/DDVData/summaries";
+		#endregion
+
+
+		#region IRestProviderQueuePolicy Properties
+		/// <summary>
+		/// ASP for the endpoint to use for Upload requests.
+		/// </summary>
+		[DefaultValue(AlertsApiDefault)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public String Api { get; set; }
+
+		/// <summary>
+		/// Size of the queue to be used for storing message-based Post Policy Requests.
+		/// </summary>
+		[DefaultValue(QueueSizeDefault)]
+		[Range(5, 1024)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public int QueueSize { get; set; }
+
+		/// <summary>
+		/// Whether to enable retry during uploads
+		/// </summary>
+		[DefaultValue(RetryDefault)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public Boolean EnableRetry { get; set; }
+
+		/// <summary>
+		/// Lower bound, in seconds, for uploading queued alerts one at a time.
+		/// </summary>
+		[DefaultValue(43200)]
+		[Range(1, Int32.MaxValue)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public int MinUploadIntervalSeconds { get; set; }
+
+		/// <summary>
+		/// Upper bound, in seconds, for uploading queued alerts one at a time.
+		/// </summary>
+		[DefaultValue(86400)]
+		[Range(1, Int32.MaxValue)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public int MaxUploadIntervalSeconds { get; set; }
+		#endregion
+
+
+		#region Exposed constants
+		/// <summary>
+		/// Minimum value for the queue size
+		/// </summary>
+		public int QueueSizeMin { get; } = 5;
+
+		/// <summary>
+		/// Maximum value for the queue size
+		/// </summary>
+		public int QueueSizeMax { get; } = 1024;
+
+
+		/// <summary>
+		/// Minimum wait time (in seconds) between uploading queued events
+		/// </summary>
+		public int StaggerUploadMinSeconds { get; } = 1;
+
+		/// <summary>
+		/// Maximum wait time (in seconds) between uploading queued events
+		/// </summary>
+		public int StaggerUploadMaxSeconds { get; } = int.MaxValue;
+		#endregion
+
+
+		public AnalyticsQueuePolicy()
+		{
+			Api = AlertsApiDefault;
+			QueueSize = QueueSizeDefault;
+			EnableRetry = RetryDefault;
+			MinUploadIntervalSeconds = 43200;
+			MaxUploadIntervalSeconds = 86400;
+		}
+
+
+		public AnalyticsQueuePolicy(IRestProviderQueuePolicy policy)
+		{
+			Api = String.IsNullOrWhiteSpace(policy.Api) ? AlertsApiDefault : policy.Api;
+			QueueSize = policy.QueueSize;
+			EnableRetry = policy.EnableRetry;
+			MinUploadIntervalSeconds = policy.MinUploadIntervalSeconds;
+			MaxUploadIntervalSeconds = policy.MaxUploadIntervalSeconds;
+		}
+	}
+}

@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderPolicies
+{
+	/// <summary>
+	/// SystemInfoQueuePolicy is a class designed to handle the message queue specifically for telemetry uploads, with a default queue size of 10.
+	/// The SystemInfoQueuePolicy is designed to allow for source telemetry uploads to be handled separately,
+	/// in a queue isolated from other Rest Manager requests that may also be time-sensitive.
+	/// </summary>
+	public class SystemInfoQueuePolicy : IRestProviderQueuePolicy
+	{
+		#region Constants
+		private const Boolean RetryDefault = true;
+		private const int QueueSizeDefault = 10;
+		public const string ApiDefault = "telemetry-upload/AgentUploadData";
+		#endregion
+
+
+		#region IRestProviderQueuePolicy Properties
+		/// <summary>
+		/// ASP for the endpoint to use for Upload requests.
+		/// </summary>
+		[DefaultValue(ApiDefault)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public String Api { get; set; }
+
+		/// <summary>
+		/// Size of the queue to be used for storing message-based Post Policy Requests.
+		/// </summary>
+		[DefaultValue(QueueSizeDefault)]
+		[Range(5, 1024)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public int QueueSize { get; set; }
+
+		/// <summary>
+		/// Whether to enable retry during uploads
+		/// </summary>
+		[DefaultValue(RetryDefault)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public Boolean EnableRetry { get; set; }
+
+		/// <summary>
+		/// Lower bound, in seconds, for uploading queued alerts one at a time.
+		/// </summary>
+		[DefaultValue(43200)]
+		[Range(1, Int32.MaxValue)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public int MinUploadIntervalSeconds { get; set; }
+
+		/// <summary>
+		/// Upper bound, in seconds, for uploading queued alerts one at a time.
+		/// </summary>
+		[DefaultValue(86400)]
+		[Range(1, Int32.MaxValue)]
+		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
+		public int MaxUploadIntervalSeconds { get; set; }
+		#endregion
+
+
+		#region Exposed constants
+		/// <summary>
+		/// Minimum value for the queue size
+		/// </summary>
+		public int QueueSizeMin { get; } = 5;
+
+		/// <summary>
+		/// Maximum value for the queue size
+		/// </summary>
+		public int QueueSizeMax { get; } = 1024;
+
+
+		/// <summary>
+		/// Minimum wait time (in seconds) between uploading queued events
+		/// </summary>
+		public int StaggerUploadMinSeconds { get; } = 1;
+
+		/// <summary>
+		/// Maximum wait time (in seconds) between uploading queued events
+		/// </summary>
+		public int StaggerUploadMaxSeconds { get; } = int.MaxValue;
+		#endregion
+
+
+		/// <summary>
+		/// Default constructor
+		/// </summary>
+		public SystemInfoQueuePolicy()
+		{
+			Api = ApiDefault;
+			QueueSize = QueueSizeDefault;
+			EnableRetry = RetryDefault;
+			MinUploadIntervalSeconds = 43200;
+			MaxUploadIntervalSeconds = 86400;
+		}
+
+		/// <summary>
+		/// Assignment constructor
+		/// </summary>
+		public SystemInfoQueuePolicy(IRestProviderQueuePolicy policy)
+		{
+			Api = string.IsNullOrWhiteSpace(policy.Api) ? ApiDefault : policy.Api;
+			QueueSize = policy.QueueSize;
+			EnableRetry = policy.EnableRetry;
+			MinUploadIntervalSeconds = policy.MinUploadIntervalSeconds;
+			MaxUploadIntervalSeconds = policy.MaxUploadIntervalSeconds;
+		}
+	}
+}
