@@ -23,7 +23,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{33F004E3-CCA8-4D94-AC56-D3E7C988AE0B}";
             public const string Name = "Analytics Plugin";
             public const string LogId = "ANALYTIC";
-            public static string ApiVersion => AnalyticsPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => AnalyticsPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -38,7 +38,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{C585C5EF-D49E-4D38-9047-2D6A020B20BC}";
             public const string Name = "ConnectedDevices Agent Plugin";
             public const string LogId = "CONDEV";
-            public static string ApiVersion => ConnectedDevicesPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => ConnectedDevicesPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -53,7 +53,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{5BAA2148-66DD-4460-BFA3-E6EA38BED598}";
             public const string Name = "Crash Dump Analysis Plugin";
             public const string LogId = "CRASHDMP";
-            public static string ApiVersion => CrashDumpAnalysisPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => CrashDumpAnalysisPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -101,7 +101,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{2d4da0c2-c664-473a-b38a-fca978e9d6ff}";
             public const string Name = "Event Log Crawler Plugin";
             public const string LogId = "EVTLOG";
-            public static string ApiVersion => EventLogPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => EventLogPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -116,7 +116,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{7e74d4ae-17b3-4580-8ff5-d89725a58362}";
             public const string Name = "ExceptionReporting Agent Plugin";
             public const string LogId = "EXCEP_REPORT";
-            public static string ApiVersion => ExceptionReportingPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => ExceptionReportingPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -131,7 +131,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{D766AAC8-8BFD-4696-9CBD-5FB5B8354C88}";
             public const string Name = "Inventory Plugin";
             public const string LogId = "INVENTORY";
-            public static string ApiVersion => InventoryPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => InventoryPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -146,7 +146,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{CD70168F-C81B-4714-9F78-A5E8D0A59D5D}";
             public const string Name = "Performance Agent Plugin";
             public const string LogId = "CTRS";
-            public static string ApiVersion => PerformancePolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => PerformancePolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -161,7 +161,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{A2DC4D1F-FE29-417F-A8D8-3D7ADEF4B7DB}";
             public const string Name = "Policy Management Plugin";
             public const string LogId = "POLICY";
-            public static string ApiVersion => PolicyManagerPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => PolicyManagerPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -185,7 +185,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{6D5932FF-4BB6-47E7-B486-D233E7991ABC}";
             public const string Name = "REST Manager";
             public const string LogId = "REST";
-            public static string ApiVersion => RestManagerPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => RestManagerPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -201,7 +201,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{E1BD7937-B421-43D2-B44A-2275B00BCDEF}";
             public const string Name = "System Info Plugin";
             public const string LogId = "SYSINFO";
-            public static string ApiVersion => SystemInfoPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => SystemInfoPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -225,7 +225,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{A1A53ACA-CE89-4567-B6B2-1CA0CF3F537A}";
             public const string Name = "Policy Filter Plugin";
             public const string LogId = "PLFT";
-            public static string ApiVersion => PolicyFilterPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => PolicyFilterPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -239,7 +239,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{E3E88A97-BDFA-4E00-BB4E-E52EADF9D3EC}";
             public const string Name = "Energy Data Reporting Plugin";
             public const string LogId = "ENERGY";
-            public static string ApiVersion => PolicyFilterPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => PolicyFilterPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants
@@ -253,7 +253,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
             public const string Id = "{EB01224B-9A7A-4589-AA68-E9EB8ACE6730}";
             public const string Name = "Agent Manager Plugin";
             public const string LogId = "AGTMGR";
-            public static string ApiVersion => PolicyFilterPolicyManagement.GetInstance().ApiVersion.ToString();
+            public static string ApiVersion => PolicyFilterPolicyManagement.GetInstance(null).ApiVersion.ToString();
             public static readonly Guid Guid = new Guid(Id);
 
             public static class Constants

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Torritix.Client.Framework.Common;
-using Torritix.Client.Framework.Common.Extensions;
 using Torritix.Jalrifen.Agent.Interfaces.DataModels;
 using Torritix.Jalrifen.Agent.Plugin.Common.Interfaces;
 using Torritix.Jalrifen.Agent.Plugin.Common.Utilities;
@@ -186,7 +185,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
         {
             try
             {
-                schemaValidator.LookUpSchema(this.schemaPfx, pluginPolicy.PolicyVersion, out var schema);
+                schemaValidator.LookUpSchema(this.schemaPfx, pluginPolicy.PolicyVersion, out Newtonsoft.Json.Schema.JSchema schema);
                 var pluginPolicyParsed = JObject.Parse(pluginPolicy.Policy);
 
                 if (!(schemaValidator.ValidateSchema(pluginPolicyParsed, schema, Log)))

@@ -12,7 +12,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager
 	/// RESTManager should be allowed to be disabled. The purpose of disabling RESTManager is to be able to stop telemetry upload.
 	/// The plugin should ignore registry setting and policy, and set this to false if RESTManager is obsolete.
 	/// </summary>
-	[Policy("abf28f02-ed52-4e37-987a-259a50a73013", Enforcement = default(ManagementMode))]
+	[PolicyAttribute("abf28f02-ed52-4e37-987a-259a50a73013", Enforcement = default(ManagementMode))]
 	public class RestManagerPolicy : IInsightsPolicy
 	{
 		[JsonIgnore]

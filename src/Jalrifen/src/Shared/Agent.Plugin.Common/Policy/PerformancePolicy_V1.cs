@@ -9,7 +9,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
     /// <summary>
     /// Holds the configuration for the Performance plugin.
     /// </summary>
-    [Policy("70dc5534-f528-4b34-8cc7-fa18911bcd77", Enforcement = ManagementMode.Disabled)]
+    [PolicyAttribute("70dc5534-f528-4b34-8cc7-fa18911bcd77", Enforcement = ManagementMode.Disabled)]
     public class PerformancePolicy_V1 : IAgentDataHandlerPolicy, IInsightsPolicy
     {
         /// <summary>
