@@ -1,5 +1,6 @@
 namespace Torritix.SupportAssist.Services.Geocity {
     using System.Xml.Serialization;
+    using TorritixUpdate.Plugin;
 
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

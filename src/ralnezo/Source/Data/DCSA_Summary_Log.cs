@@ -1,5 +1,7 @@
 namespace RALNEZOAgent
 {
+    using Torritix.Jalrifen.Common.Summary_Log;
+
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

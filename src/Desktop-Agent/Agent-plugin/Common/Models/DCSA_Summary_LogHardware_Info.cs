@@ -4,6 +4,12 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
+using RALNEZOAgent;
+using Torritix.Jalrifen.Common.Summary_Log;
+using Torritix.Jalrifen.Geneva;
+using Torritix.SupportAssist.Services.Geocity;
+using TorritixBios;
+using TorritixUpdate.Plugin;
 
 /// <summary>
 /// Hardware information section of a summary log.

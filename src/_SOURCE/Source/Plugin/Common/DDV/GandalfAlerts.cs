@@ -1,4 +1,5 @@
 using Torritix.Client.Framework.Common;
+using Torritix.Jalrifen.Agent.Plugin.Common.DDV.Summary;
 using Torritix.Jalrifen.Agent.Plugin.Common.Utilities;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,10 @@
+namespace TorritixBios {
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+  [System.SerializableAttribute()]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+  public class DCSA_Summary_LogHardware_InfoDocksDock {
+  }
+}
