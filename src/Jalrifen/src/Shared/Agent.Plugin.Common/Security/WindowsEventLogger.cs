@@ -22,7 +22,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
         /// </summary>
         public static void WriteEventLog(EventLogEntryType type, string message)
         {
-            using (EventLog eventLog = new EventLog(ProviderName))
+            using (System.Diagnostics.EventLog eventLog = new System.Diagnostics.EventLog(ProviderName))
             {
                 eventLog.Source = Source;
                 eventLog.WriteEntry(message, type);
