@@ -1,7 +1,5 @@
 using Torritix.Client.Framework.Common;
 using Torritix.Client.Framework.Interfaces;
-using Torritix.Client.Framework.Plugin.Data;
-using Torritix.Client.Framework.Plugin.Security;
 using Torritix.Jalrifen.Agent.Plugin.Common.Interfaces;
 using Torritix.Jalrifen.Agent.Plugin.Common.Interop;
 using System;

@@ -1,6 +1,5 @@
 using Torritix.Client.Framework.Common;
 using Torritix.Client.Framework.Interfaces;
-using Torritix.Client.Framework.Plugin.Communication;
 using RestSharp;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Extensions
     using Torritix.Client.Framework.Helper;
     using Torritix.Client.Framework.Interfaces;
     using Torritix.Jalrifen.Agent.Interfaces;
-    using Torritix.Jalrifen.Agent.Plugin.Common.Constants;
     using Torritix.Jalrifen.Agent.Plugin.Common.Enums;
     using Torritix.Jalrifen.Agent.Plugin.Common.Interfaces;
     using System;
