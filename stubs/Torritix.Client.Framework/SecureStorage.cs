@@ -145,11 +145,9 @@ namespace Torritix.Client.Framework.Plugin.SecureStorage.Interfaces
 
         public Task<SecureStoreContext> OpenStoreAsync(string storeName, Guid owner, SecurityContext securityContext)
         {
-            if (!Directory.Exists(StorePath(storeName, owner)))
-            {
-                throw new StoreNotFoundException($"Store '{storeName}' does not exist.");
-            }
-            return Task.FromResult(new SecureStoreContext(storeName, owner, securityContext));
+            var context = new SecureStoreContext(storeName, owner, securityContext);
+            ExistingStorePath(context);
+            return Task.FromResult(context);
         }
 
         public Task DeleteStoreAsync(SecureStoreContext context)

@@ -17,12 +17,10 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
         {
             public uint Result;
             public byte[][] Hashes;
-            public string Module;
 
             public uint HasTrustedCert(byte[][] p_trustedCertHashes, string p_modulePath)
             {
                 Hashes = p_trustedCertHashes;
-                Module = p_modulePath;
                 return Result;
             }
         }
