@@ -62,6 +62,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
         public void Serialize_GivesTheLogBack()
         {
             var xml = ParseSummary().Serialize();
+            Assert.Contains("<Name>Acme Quad 4</Name>", xml);
+            Assert.Contains("<Version>2.1</Version>", xml);
 
             Assert.True(DCSA_Summary_Log.TryParse(xml, Schema("DCSA_Summary_Log"), out var again));
             Assert.Equal("WORK-PC", again.Hardware_Info.Hostname);
@@ -80,6 +82,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
             Assert.Contains("<Hostname>" + HashUtility.SHA256_Hash("WORK-PC") + "</Hostname>", xml);
             Assert.Contains("Seen on " + HashUtility.SHA256_Hash("WORK-PC") + " at " + HashUtility.SHA256_Hash("00:11:22:AA:BB:CC"), xml);
             Assert.Contains("<System_Service_Tag>7XYZ123</System_Service_Tag>", xml);
+            Assert.Contains("<Cores>4</Cores>", xml);
+            Assert.Contains("<InstalledBy>" + HashUtility.SHA256_Hash("WORK-PC") + "</InstalledBy>", xml);
 
             var macOnly = ParseSummary().Serialize(SanitizationTargets.MacAddress);
             Assert.Contains("<Hostname>WORK-PC</Hostname>", macOnly);

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-// Element types of the hardware information section whose content nothing reads: plain, empty elements.
+// Element types of the hardware information section whose content nothing reads: their content is kept as it came.
 
 /// <summary>
 /// Processor element of the hardware information section of a summary log.
@@ -16,6 +16,11 @@ using System.Xml.Serialization;
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoProcessor
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -28,6 +33,11 @@ public class DCSA_Summary_LogHardware_InfoProcessor
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoMonitor
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -40,6 +50,11 @@ public class DCSA_Summary_LogHardware_InfoMonitor
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoOperating_System_Information
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -52,6 +67,11 @@ public class DCSA_Summary_LogHardware_InfoOperating_System_Information
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoBios_Internal_Logs
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -64,6 +84,11 @@ public class DCSA_Summary_LogHardware_InfoBios_Internal_Logs
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoCables
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -76,6 +101,11 @@ public class DCSA_Summary_LogHardware_InfoCables
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoWWAN
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -88,6 +118,11 @@ public class DCSA_Summary_LogHardware_InfoWWAN
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoProduct
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -100,6 +135,11 @@ public class DCSA_Summary_LogHardware_InfoProduct
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoApplicationError
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -112,6 +152,11 @@ public class DCSA_Summary_LogHardware_InfoApplicationError
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoDiagnosticsPerformanceEvent
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -124,6 +169,11 @@ public class DCSA_Summary_LogHardware_InfoDiagnosticsPerformanceEvent
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoDdvPlugin
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
 
 /// <summary>
@@ -136,4 +186,9 @@ public class DCSA_Summary_LogHardware_InfoDdvPlugin
 [XmlType(AnonymousType = true)]
 public class DCSA_Summary_LogHardware_InfoOccurrence
 {
+    [XmlAnyElement]
+    public System.Xml.XmlElement[] Any { get; set; }
+
+    [XmlAnyAttribute]
+    public System.Xml.XmlAttribute[] AnyAttr { get; set; }
 }
