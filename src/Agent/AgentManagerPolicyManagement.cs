@@ -57,21 +57,21 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.AgentManager
         public string ApiVersion => "1.0";
 
         [DefaultValue(true)]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public bool Enabled { get; set; }
         
         [DefaultValue(true)]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public bool MemoryConsumptionCheckEnabled { get; set; }
 
         [DefaultValue(43200u)]
         [Range(60, 259200)]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int MemoryConsumptionCheckInterval { get; set; }
 
         [DefaultValue(204800u)]
         [Range(10240, 409600)]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int MemoryConsumptionThreshold { get; set; }
     }
 

@@ -45,7 +45,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.Analytics
         public override string ApiVersion => "1.0";
 
         [DefaultValue("telemetry-upload/DDVData/alerts")]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public override string Api { get; set; }
     }
 
@@ -59,7 +59,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.Analytics
         public override string ApiVersion => "1.0";
 
         [DefaultValue("telemetry-upload/DDVData/summaries")]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public override string Api { get; set; }
     }
     #endregion

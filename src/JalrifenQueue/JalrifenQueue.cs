@@ -51,6 +51,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
         private HandlePayloadCallback? _handlePayloadCallback;
         private int _initialIntervalInSeconds = -1;
         private readonly object _threadSyncObject = new();
+        private readonly object _rawDataListSyncObject = new();
         private const int _persistentStoreCurrentVersion = 1;
         private const string _persistentStoreDir = "JalrifenQueue";
         private readonly string _persistentStorePath;
@@ -127,6 +128,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                     _initialIntervalInSeconds = -1;
                 }
 
+                _stopEvent.Reset();
                 _aggregationThread = new Thread(AggregationThread);
                 _aggregationThread!.Start();
                 return true;
@@ -180,7 +182,6 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                 if (!_aggregationThread.Join(_shutdownTimeoutInMs))
                 {
                     _log?.Trace($"{_logPrefix} Timed out ({_shutdownTimeoutInMs} ms) waiting for thread to stop.");
-                    _aggregationThread.Abort();
                     return false;
                 }
                 _stopEvent.Reset();
@@ -209,7 +210,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
         public void Enqueue(JalrifenRecord rawData, bool forceUpload = false)
         {
             _log?.Trace($"{_logPrefix} QueueRawData begin. Guid: {rawData.Guid}, CreatedTimeStamp: {rawData.CreatedTimeStamp}");
-            lock (_rawDataList)
+            lock (_rawDataListSyncObject)
             {
                 _rawDataList.Add(rawData);
                 TrimData();
@@ -264,7 +265,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                 }
 
                 RawDataQueuePersistentStore_V1? store = null;
-                lock (_rawDataList)
+                lock (_rawDataListSyncObject)
                 {
                     store = new RawDataQueuePersistentStore_V1
                     {
@@ -352,7 +353,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                         }
 
                         _initialIntervalInSeconds = secureStore.InitialIntervalInSeconds;
-                        lock (_rawDataList)
+                        lock (_rawDataListSyncObject)
                         {
                             _rawDataList = secureStore.RawDataList;
                         }
@@ -532,7 +533,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
         /// </summary>       
         private void TrimData()
         {
-            lock (_rawDataList!)
+            lock (_rawDataListSyncObject)
             {
                 if (_rawDataList.Count() >= _policy!.QueueSize!.HighWatermark)
                 {
@@ -580,8 +581,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
         /// </summary>
         private void AggregationThread()
         {
-            //Loop until _stopEvent is signaled
-            while (WaitForUploadInterval())
+            //Loop until _stopEvent is signaled or a stop that timed out has let go of this thread
+            while (_aggregationThread == Thread.CurrentThread && WaitForUploadInterval())
             {
                 List<JalrifenRecord>? recordsToUploadFromQueue = null;
                 JalrifenAggregatedPayload? aggregatedPayload = null;
@@ -591,7 +592,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                 {
                     _log?.Info($"{_logPrefix} Finished waiting so perform the upload");
 
-                    lock (_rawDataList)
+                    lock (_rawDataListSyncObject)
                     {
                         if (_rawDataList.Any() == false)
                         {
@@ -621,7 +622,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                         if (aggregatedPayload.BadRecords is not null && aggregatedPayload.BadRecords.Count > 0)
                         {
                             _log?.Trace($"{_logPrefix} Dropping corrupted/bad records. Count: {aggregatedPayload.BadRecords.Count}");
-                            lock (_rawDataList)
+                            lock (_rawDataListSyncObject)
                             {
                                 _rawDataList = new List<JalrifenRecord>(_rawDataList.Where(x => !aggregatedPayload.BadRecords.Contains(x)));
                             }
@@ -641,7 +642,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
                                 {
                                     sendToTelemetryEngine = true;
                                     
-                                    lock (_rawDataList)
+                                    lock (_rawDataListSyncObject)
                                     {
                                         _rawDataList = new List<JalrifenRecord>(_rawDataList.Where(x => !aggregatedPayload.AggregatedRecords.Contains(x)));
                                     }                                    

@@ -154,6 +154,27 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
         }
 
         [Fact]
+        public void StopThatTimesOutOnASlowSend_LetsTheQueueRestart()
+        {
+            using var release = new ManualResetEventSlim();
+            var queue = new JalrifenQueue.JalrifenQueue(_agent, null, "slow");
+            Assert.True(queue.StartThread(Policy(min: 60, max: 60), Trim, Generate, (api, payload) => release.Wait(TimeSpan.FromSeconds(30)) && Handle(api, payload)));
+            queue.Enqueue(new JalrifenRecord { Payload = "slow" }, forceUpload: true);
+            NextGenerated();
+
+            // The send outlasts the stop's timeout; it still completes once it returns.
+            Assert.False(queue.StopThread(false));
+            release.Set();
+            Assert.True(_handled.TryTake(out _, TimeSpan.FromSeconds(10)));
+
+            Assert.True(queue.StartThread(Policy(min: 60, max: 60), Trim, Generate, Handle));
+            var next = new JalrifenRecord { Payload = "next" };
+            queue.Enqueue(next, forceUpload: true);
+            Assert.Contains(next.Guid, NextGenerated());
+            Assert.True(queue.StopThread(false));
+        }
+
+        [Fact]
         public void StoppedQueue_IsSavedAndReloadedOnce()
         {
             var queue = Start("saved", Policy(min: 60, max: 60));

@@ -36,6 +36,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
             Assert.Equal(new[] { "a" }, policy.AlertGuids);
             Assert.Equal("up/x", policy.AlertsQueue.Api);
             Assert.False(policy.IncludeOtherXml);
+            Assert.Equal("telemetry-upload/DDVData/summaries", policy.SummariesQueue.Api);
             Assert.Equal(100, policy.SummariesQueue.QueueSize.HighWatermark);
             Assert.Equal(20, policy.SummariesQueue.UploadIntervalSeconds.Max);
         }
@@ -72,11 +73,11 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
         public void ConnectedDevices_MigratesFrom1_0To1_1()
         {
             var policy = ConnectedDevicesPolicyManagement.GetInstance(null).ValidateAndMigrate(
-                Policy("1.0", "{\"Enabled\":true,\"SecondsPerFlush\":60,\"SecondsPerPluginWakeUpProcess\":9}"));
+                Policy("1.0", "{\"Enabled\":true,\"SecondsPerPluginWakeUpProcess\":9}"));
 
             Assert.Equal("1.1", policy.ApiVersion);
             Assert.True(policy.Enabled);
-            Assert.Equal(60u, policy.SecondsPerFlush);
+            Assert.Equal(14400u, policy.SecondsPerFlush);
             Assert.Equal(9u, policy.SecondsPerPluginWakeUpProcess);
             Assert.False(policy.EnableUsb);
         }
@@ -115,7 +116,10 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Tests
             const string enabled = "{\"Enabled\":true}";
             Assert.Equal("AzureProd", PolicyManagerPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", "{\"BaseUri\":\"AzureProd\"}")).BaseUri);
             Assert.True(PolicyFilterPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", "{\"IgnoreRegistryOverride\":true}")).IgnoreRegistryOverride);
-            Assert.Equal(600, AgentManagerPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", "{\"MemoryConsumptionCheckInterval\":600}")).MemoryConsumptionCheckInterval);
+            var agentManager = AgentManagerPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", "{\"MemoryConsumptionCheckInterval\":600}"));
+            Assert.Equal(600, agentManager.MemoryConsumptionCheckInterval);
+            Assert.True(agentManager.Enabled);
+            Assert.Equal(204800, agentManager.MemoryConsumptionThreshold);
             Assert.True(CrashDumpAnalysisPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", enabled)).Enabled);
             Assert.True(EventLogPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", enabled)).Enabled);
             Assert.True(ExceptionReportingPolicyManagement.GetInstance(null).ValidateAndMigrate(Policy("1.0", enabled)).Enabled);

@@ -413,7 +413,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                                                                                 int logicalDiskSizeGB = GetSizeInGB(logicalDiskSize);
 
                                                                                 // Media Type Local Fixed Disk
-                                                                                if (ExtractUInt32(logicalDiskObj, "MediaType") == 12)
+                                                                                if (ExtractUInt32(logicalDiskObj, "MediaType") == 12 && string.Equals(ExtractString(logicalDiskObj, deviceIdProp), logicalDiskID))
                                                                                 {
                                                                                     //create relationship
                                                                                     WMIDriveRelationship driveRelationship = new WMIDriveRelationship()
@@ -866,7 +866,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                                 {
                                     memoryInBytes = ExtractUInt64(memoryArray, "MaxCapacity");
                                 }
-                                memorySupport.MaxCapacity = memoryInBytes / 1024 / 1024; //convert from bytes to megabytes
+                                memorySupport.MaxCapacity = memoryInBytes / 1024; //convert from kilobytes to megabytes
                                 memorySupport.MemoryDevices = memoryDevices;
                                 memorySupport.MemoryErrorCorrection = memError;
                                 memorySupport.Tag = tag;

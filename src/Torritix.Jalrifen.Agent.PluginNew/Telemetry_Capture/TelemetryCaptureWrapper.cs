@@ -160,7 +160,6 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                 Logger?.Trace($"Initialize: Stack Trace: {e.StackTrace}");
             }
 
-            gsi_uidResult = string.Empty;
             var serviceTag = string.Empty;
             var biosVersion = string.Empty;
             var cpuModel = string.Empty;
@@ -201,9 +200,9 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                 cpuCoreCount = cpuInfo.CPUCoreCount.ToString();
                 if (cpuModel.ToLower().Contains("intel") && cpuModel.ToLower().Contains("core(tm)"))
                 {
-                    // intel: generation digit position in names like "Intel(R) Core(TM) i7-8650U"
+                    // intel: generation digit position in names like "Intel(R) Core(TM) i7-8650U"; from the tenth on, two digits ("i7-10510U")
                     int tag = 21;
-                    string possibleGenValue = cpuModel.Substring(tag, 1);
+                    string possibleGenValue = cpuModel.Substring(tag, cpuModel[tag] == '1' ? 2 : 1);
                     int gen = 0;
                     if (int.TryParse(possibleGenValue, out gen))
                     {
@@ -366,6 +365,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
             {
                 Logger?.Error($"Initialize: Exception occurred during context configuration: {e.Message}");
                 Logger?.Trace($"Initialize: Stack Trace: {e.StackTrace}");
+                SafeNativeMethods.CPTR_ReleaseContext(ref initContextPtr);
             }
         }
 

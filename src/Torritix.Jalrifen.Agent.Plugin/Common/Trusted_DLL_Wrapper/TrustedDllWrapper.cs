@@ -45,7 +45,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
         public TrustedDllWrapper(ICertValidator p_certValidator, byte[][] p_trustedCertHashes, string p_pathToModule)
         {
             //  If trusted certificate hashes are provided, a certificate validator is required
-            if (p_trustedCertHashes.Any() && p_certValidator == null)
+            if (p_trustedCertHashes != null && p_trustedCertHashes.Any() && p_certValidator == null)
             {
                 throw new Exception("Invalid certificate validator");
             }

@@ -20,16 +20,16 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.ConnectedDevices
 
         [DefaultValue(14400)]
         [Range(1, uint.MaxValue)]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public uint SecondsPerFlush { get; set; }
 
         [DefaultValue(5)]
         [Range(1, uint.MaxValue)]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public uint SecondsPerPluginWakeUpProcess { get; set; }
 
         [DefaultValue(new string[] { "{B84080C4-818B-40C3-8B82-00081431DFD4}" })]
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public string[] AgentDataHandlers { get; set; }
     }
     #endregion
