@@ -35,13 +35,13 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.AgentManager
 
         protected override AgentManagerPolicy_V1 PostParseValidation(AgentManagerPolicy_V1 policy)
         {
-            if (policy.MemoryConsumptionCheckInterval < 60 || policy.MemoryConsumptionCheckInterval > 259200)
+            if (policy.MemoryConsumptionCheckInterval < PolicyDefaults.MemoryConsumptionCheckIntervalSecondsMin || policy.MemoryConsumptionCheckInterval > PolicyDefaults.MemoryConsumptionCheckIntervalSecondsMax)
             {
                 Log?.Error($"{nameof(PostParseValidation)} - Invalid {nameof(policy.MemoryConsumptionCheckInterval)} value in policy. {nameof(policy.MemoryConsumptionCheckInterval)}: {policy.MemoryConsumptionCheckInterval}");
                 return null;
             }
 
-            if (policy.MemoryConsumptionThreshold < 10240 || policy.MemoryConsumptionThreshold > 409600)
+            if (policy.MemoryConsumptionThreshold < PolicyDefaults.MemoryConsumptionThresholdMin || policy.MemoryConsumptionThreshold > PolicyDefaults.MemoryConsumptionThresholdMax)
             {
                 Log?.Error($"{nameof(PostParseValidation)} - Invalid {nameof(policy.MemoryConsumptionThreshold)} value in policy. {nameof(policy.MemoryConsumptionThreshold)}: {policy.MemoryConsumptionThreshold}");
                 return null;
@@ -64,12 +64,12 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.AgentManager
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public bool MemoryConsumptionCheckEnabled { get; set; }
 
-        [DefaultValue(43200u)]
+        [DefaultValue(PolicyDefaults.MemoryConsumptionCheckIntervalSecondsDefault)]
         [Range(60, 259200)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int MemoryConsumptionCheckInterval { get; set; }
 
-        [DefaultValue(204800u)]
+        [DefaultValue(PolicyDefaults.MemoryConsumptionThresholdDefault)]
         [Range(10240, 409600)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int MemoryConsumptionThreshold { get; set; }

@@ -30,8 +30,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
         [PolicyProperty("41CC0321-0914-4D1F-B37C-0F86F8AA66A8", Filter = ViewFilter.None)]
         [DefaultValue(QueueSizeDefault)]
         [System.ComponentModel.DataAnnotations.Range(
-            5,
-            1024
+            PolicyDefaults.QueueSizeMinValue,
+            PolicyDefaults.QueueSizeMaxValue
         )]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int QueueSize { get; set; }
@@ -66,10 +66,10 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
         public int MaxUploadIntervalSeconds { get; set; }
 
         // Default value of min queue size.
-        public int QueueSizeMin { get; } = 5;
+        public int QueueSizeMin { get; } = PolicyDefaults.QueueSizeMinValue;
 
         // Default value of max queue size.
-        public int QueueSizeMax { get; } = 1024;
+        public int QueueSizeMax { get; } = PolicyDefaults.QueueSizeMaxValue;
 
         // Stagger Upload Min Interval
         public int StaggerUploadMinSeconds { get; } = 1;

@@ -716,7 +716,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
         /// <summary>
         /// Determines how large the payload can be in bytes before being sent to the endpoint.
         /// </summary>
-        [DefaultValue((int)(2000 * 1000))]
+        [DefaultValue(PolicyDefaults.PayloadMemoryThresholdInBytesDefault)]
         [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int PayloadMemoryThresholdInBytes { get; set; }
@@ -754,15 +754,15 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.JalrifenQueue
         /// <summary>
         /// Maximum records the queue can hold before the queue is trimmed.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(5, 1024)]
-        [DefaultValue(64)]
+        [System.ComponentModel.DataAnnotations.Range(PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue)]
+        [DefaultValue(PolicyDefaults.QueueSizeDefault)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int HighWatermark;
         /// <summary>
         /// Minimum records the queue will hold. This should be less than the HighWatermark.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(5, 1024)]
-        [DefaultValue(64)]
+        [System.ComponentModel.DataAnnotations.Range(PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue)]
+        [DefaultValue(PolicyDefaults.QueueSizeDefault)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int LowWatermark;
     }

@@ -31,7 +31,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderP
 		/// Size of the queue to be used for storing message-based Post Policy Requests.
 		/// </summary>
 		[DefaultValue(QueueSizeDefault)]
-		[Range(5, 1024)]
+		[Range(PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue)]
 		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
 		public int QueueSize { get; set; }
 
@@ -45,7 +45,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderP
 		/// <summary>
 		/// Lower bound, in seconds, for uploading queued alerts one at a time.
 		/// </summary>
-		[DefaultValue(43200)]
+		[DefaultValue(PolicyDefaults.StaggerUploadMinSecondsDefault)]
 		[Range(1, Int32.MaxValue)]
 		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
 		public int MinUploadIntervalSeconds { get; set; }
@@ -53,7 +53,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderP
 		/// <summary>
 		/// Upper bound, in seconds, for uploading queued alerts one at a time.
 		/// </summary>
-		[DefaultValue(86400)]
+		[DefaultValue(PolicyDefaults.StaggerUploadMaxSecondsDefault)]
 		[Range(1, Int32.MaxValue)]
 		[JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
 		public int MaxUploadIntervalSeconds { get; set; }
@@ -64,12 +64,12 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderP
 		/// <summary>
 		/// Minimum value for the queue size
 		/// </summary>
-		public int QueueSizeMin { get; } = 5;
+		public int QueueSizeMin { get; } = PolicyDefaults.QueueSizeMinValue;
 
 		/// <summary>
 		/// Maximum value for the queue size
 		/// </summary>
-		public int QueueSizeMax { get; } = 1024;
+		public int QueueSizeMax { get; } = PolicyDefaults.QueueSizeMaxValue;
 
 
 		/// <summary>
@@ -92,8 +92,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager.RestProviderP
 			Api = ApiDefault;
 			QueueSize = QueueSizeDefault;
 			EnableRetry = RetryDefault;
-			MinUploadIntervalSeconds = 43200;
-			MaxUploadIntervalSeconds = 86400;
+			MinUploadIntervalSeconds = PolicyDefaults.StaggerUploadMinSecondsDefault;
+			MaxUploadIntervalSeconds = PolicyDefaults.StaggerUploadMaxSecondsDefault;
 		}
 
 		/// <summary>

@@ -6,9 +6,9 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
 {
     public class ExceptionReportingQueuePolicy : IRestProviderQueuePolicy
     {
-        public int QueueSizeMin { get; } = 5;
+        public int QueueSizeMin { get; } = PolicyDefaults.QueueSizeMinValue;
 
-        public int QueueSizeMax { get; } = 1024;
+        public int QueueSizeMax { get; } = PolicyDefaults.QueueSizeMaxValue;
 
         public int StaggerUploadMinSeconds { get; } = 1;
         public int StaggerUploadMaxSeconds { get; } = int.MaxValue;
@@ -41,7 +41,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
         public string Api { get; set; }
 
         [PolicyProperty("7C827DE8-AB2D-42D1-8477-FB75D35B997B", Filter = ViewFilter.IgnoreFilter)]
-        [System.ComponentModel.DataAnnotations.Range(5, 1024)]
+        [System.ComponentModel.DataAnnotations.Range(PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue)]
         [DefaultValue(QueueSizeDefault)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int QueueSize { get; set; }

@@ -6,8 +6,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
 {
     public class PolicyQueuePolicy : IRestProviderQueuePolicy
     {
-        public int QueueSizeMin { get; } = 5;
-        public int QueueSizeMax { get; } = 1024;
+        public int QueueSizeMin { get; } = PolicyDefaults.QueueSizeMinValue;
+        public int QueueSizeMax { get; } = PolicyDefaults.QueueSizeMaxValue;
 
         public int StaggerUploadMinSeconds { get; } = 1;
         public int StaggerUploadMaxSeconds { get; } = int.MaxValue;
@@ -17,7 +17,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
         public PolicyQueuePolicy()
         {
             Api = ApiDefault;
-            QueueSize = 64;
+            QueueSize = PolicyDefaults.QueueSizeDefault;
             EnableRetry = true;
             MinUploadIntervalSeconds = 12 * 60 * 60;
             MaxUploadIntervalSeconds = 24 * 60 * 60;
@@ -38,8 +38,8 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
         public string Api { get; set; }
 
         [PolicyProperty("fc2fcabc-f151-44cc-98ed-9b2cfca12ed1", Filter = ViewFilter.IgnoreFilter)]
-        [DefaultValue(64)]
-        [System.ComponentModel.DataAnnotations.Range(5, 1024)]
+        [DefaultValue(PolicyDefaults.QueueSizeDefault)]
+        [System.ComponentModel.DataAnnotations.Range(PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int QueueSize { get; set; }
 

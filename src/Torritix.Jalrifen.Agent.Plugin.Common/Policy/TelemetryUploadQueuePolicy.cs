@@ -6,9 +6,9 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
 {
     public class TelemetryUploadQueuePolicy : IRestProviderQueuePolicy
     {
-        public int QueueSizeMin { get; } = 5;
+        public int QueueSizeMin { get; } = PolicyDefaults.QueueSizeMinValue;
 
-        public int QueueSizeMax { get; } = 1024;
+        public int QueueSizeMax { get; } = PolicyDefaults.QueueSizeMaxValue;
 
         public int StaggerUploadMinSeconds { get; } = 1;
         public int StaggerUploadMaxSeconds { get; } = int.MaxValue;
@@ -42,7 +42,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy
 
         [PolicyProperty("DC8895B8-E33A-44A6-9B3D-2309F2CA30B4", Filter = ViewFilter.IgnoreFilter)]
         [DefaultValue(QueueSizeDefault)]
-        [System.ComponentModel.DataAnnotations.Range(5, 1024)]
+        [System.ComponentModel.DataAnnotations.Range(PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue)]
         [JsonProperty(DefaultValueHandling = DefaultValueHandling.Populate)]
         public int QueueSize { get; set; }
 

@@ -94,9 +94,9 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.SystemInfo
                     SystemInfoQueue = new SystemInfoQueue_V1
                     {
                         Api = "telemetry-upload/AgentUploadData",
-                        QueueSize = new JalrifenQueue.Watermark { LowWatermark = 64, HighWatermark = 64 },
-                        UploadIntervalSeconds = new JalrifenQueue.Range { Min = 43200, Max = 86400 },
-                        PayloadMemoryThresholdInBytes = 2000000
+                        QueueSize = new JalrifenQueue.Watermark { LowWatermark = PolicyDefaults.QueueSizeDefault, HighWatermark = PolicyDefaults.QueueSizeDefault },
+                        UploadIntervalSeconds = new JalrifenQueue.Range { Min = PolicyDefaults.StaggerUploadMinSecondsDefault, Max = PolicyDefaults.StaggerUploadMaxSecondsDefault },
+                        PayloadMemoryThresholdInBytes = PolicyDefaults.PayloadMemoryThresholdInBytesDefault
                     },
 
                     Enabled = v1_1.Enabled,

@@ -66,9 +66,9 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.Performance
 					SamplesUploadQueue = new SamplesUploadQueuePolicy_V1
 					{
 						Api = "telemetry-upload/AgentUploadData",
-						QueueSize = new JalrifenQueue.Watermark { LowWatermark = 64, HighWatermark = 64 },
+						QueueSize = new JalrifenQueue.Watermark { LowWatermark = PolicyDefaults.QueueSizeDefault, HighWatermark = PolicyDefaults.QueueSizeDefault },
 						UploadIntervalSeconds = new JalrifenQueue.Range { Min = 12 * 3600, Max = 24 * 3600 },
-						PayloadMemoryThresholdInBytes = 2000000
+						PayloadMemoryThresholdInBytes = PolicyDefaults.PayloadMemoryThresholdInBytesDefault
 					},
 
 					Enabled = v1.Enabled,

@@ -62,7 +62,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Policy.RestManager
 				{
 					policy.TelemetryUploadQueuePolicy.QueueSize =
 						PolicyBoundsChecker.Check(Log, nameof(RestManagerPolicy),
-							policy.LegacyTelemetryUploadQueueSize, 5, 1024);
+							policy.LegacyTelemetryUploadQueueSize, PolicyDefaults.QueueSizeMinValue, PolicyDefaults.QueueSizeMaxValue);
 				}
 
 				policy.SystemInfoQueuePolicy = new Policy.RestManager.RestProviderPolicies.SystemInfoQueuePolicy(
