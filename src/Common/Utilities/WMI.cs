@@ -861,12 +861,12 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                                 string tag = ExtractString(memoryArray, "Tag");
                                 UInt16 memoryDevices = ExtractUInt16(memoryArray, "MemoryDevices");
                                 UInt16 memError = ExtractUInt16(memoryArray, "MemoryErrorCorrection");
-                                ulong memoryInBytes = ExtractUInt64(memoryArray, "MaxCapacityEx");
-                                if(memoryInBytes <= 0)
+                                ulong memoryInKilobytes = ExtractUInt64(memoryArray, "MaxCapacityEx");
+                                if(memoryInKilobytes <= 0)
                                 {
-                                    memoryInBytes = ExtractUInt64(memoryArray, "MaxCapacity");
+                                    memoryInKilobytes = ExtractUInt64(memoryArray, "MaxCapacity");
                                 }
-                                memorySupport.MaxCapacity = memoryInBytes / 1024; //convert from kilobytes to megabytes
+                                memorySupport.MaxCapacity = memoryInKilobytes / 1024; //convert from kilobytes to megabytes
                                 memorySupport.MemoryDevices = memoryDevices;
                                 memorySupport.MemoryErrorCorrection = memError;
                                 memorySupport.Tag = tag;
@@ -944,7 +944,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
 
                                 WMIMemoryModule memoryModule = new WMIMemoryModule()
                                 {
-                                    Capacity = capacityBytes / 1024 / 1024 / 1024, //convert from bytes to gigabytes
+                                    Capacity = capacityBytes / gibibyteDivisor, //convert from bytes to gigabytes
                                     DeviceLocator = ExtractString(memoryModuleObject, "DeviceLocator"),
                                     FormFactor = formFactor,
                                     MemoryType = memoryType,

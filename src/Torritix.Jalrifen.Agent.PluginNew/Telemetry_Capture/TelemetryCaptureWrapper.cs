@@ -65,8 +65,6 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                     Logger?.Debug($"[{p_fileName} @ {p_lineNum}] {p_logMsg}");
                     break;
             }
-
-            _ = Logger;
         }
 
         /// <summary>
@@ -201,10 +199,9 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                 if (cpuModel.ToLower().Contains("intel") && cpuModel.ToLower().Contains("core(tm)"))
                 {
                     // intel: generation digit position in names like "Intel(R) Core(TM) i7-8650U"; from the tenth on, two digits ("i7-10510U")
-                    int tag = 21;
-                    string possibleGenValue = cpuModel.Substring(tag, cpuModel[tag] == '1' ? 2 : 1);
-                    int gen = 0;
-                    if (int.TryParse(possibleGenValue, out gen))
+                    int generationIndex = 21;
+                    string possibleGenValue = cpuModel.Substring(generationIndex, cpuModel[generationIndex] == '1' ? 2 : 1);
+                    if (int.TryParse(possibleGenValue, out _))
                     {
                         cpuGen = possibleGenValue;
                     }
@@ -392,7 +389,6 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
                     Logger?.Error($"Invalid value for setting {p_settingName}");
                     return;
                 }
-                const int CPTR_SUCCESS = 0;
                 var result = SafeNativeMethods.CPTR_ConfigureContext(ContextPtr, p_settingName, p_value);
                 if (result != CPTR_SUCCESS)
                 {
@@ -412,7 +408,6 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
             lock (_ctxAccessLock)
             {
                 UInt64 valueLen = 0;
-                const int CPTR_SUCCESS = 0;
                 var result = SafeNativeMethods.CPTR_RetrieveSettingValue(ContextPtr, p_settingName, null, ref valueLen);
                 if (result != CPTR_SUCCESS && valueLen > 0)
                 {

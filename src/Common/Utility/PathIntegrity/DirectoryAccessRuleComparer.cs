@@ -34,12 +34,12 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.PathIntegrity
         public int GetHashCode(FileSystemAccessRule obj)
         {
             return
-                (int)0 ^
-                (int)obj.IdentityReference.GetHashCode() ^
-                (int)obj.FileSystemRights.GetHashCode() ^
-                (int)obj.AccessControlType.GetHashCode() ^
-                (int)obj.InheritanceFlags.GetHashCode() ^
-                (int)obj.PropagationFlags.GetHashCode();
+                0 ^
+                obj.IdentityReference.GetHashCode() ^
+                obj.FileSystemRights.GetHashCode() ^
+                obj.AccessControlType.GetHashCode() ^
+                obj.InheritanceFlags.GetHashCode() ^
+                obj.PropagationFlags.GetHashCode();
         }
     }
 }

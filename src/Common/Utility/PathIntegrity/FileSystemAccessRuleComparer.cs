@@ -37,10 +37,10 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.PathIntegrity
         public int GetHashCode(FileSystemAccessRule obj)
         {
             return
-                (int)0 ^
-                (int)obj.IdentityReference.GetHashCode() ^
-                (int)obj.FileSystemRights.GetHashCode() ^
-                (int)obj.AccessControlType.GetHashCode();
+                0 ^
+                obj.IdentityReference.GetHashCode() ^
+                obj.FileSystemRights.GetHashCode() ^
+                obj.AccessControlType.GetHashCode();
         }
     }
 }
