@@ -17,7 +17,7 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common.Utilities
         public static void ForceTerminatingUserProcess()
         {
             var executingPath =
-                Path.GetDirectoryName(Assembly.GetEntryAssembly().Location); ;
+                Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
 
             foreach (Process userProcess in Process.GetProcessesByName(UserProcessName))
             {

@@ -3,7 +3,7 @@ using System.Diagnostics;
 namespace Torritix.Jalrifen.Agent.Plugin.Common
 {
     /// <summary>
-    /// The WindowsEventLoger class.
+    /// The WindowsEventLogger class.
     /// </summary>
     public static class WindowsEventLogger
     {
@@ -13,16 +13,16 @@ namespace Torritix.Jalrifen.Agent.Plugin.Common
         private const string Source = "TorritixInsightsAgent";
 
         /// <summary>
-        /// The provider.
+        /// The log.
         /// </summary>
-        private const string ProviderName = "Application";
+        private const string LogName = "Application";
 
         /// <summary>
         /// Write Windows event log.
         /// </summary>
         public static void WriteEventLog(EventLogEntryType type, string message)
         {
-            using (System.Diagnostics.EventLog eventLog = new System.Diagnostics.EventLog(ProviderName))
+            using (System.Diagnostics.EventLog eventLog = new System.Diagnostics.EventLog(LogName))
             {
                 eventLog.Source = Source;
                 eventLog.WriteEntry(message, type);
